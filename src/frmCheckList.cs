@@ -119,13 +119,15 @@ namespace SaigaiInfo
                 url = _dv[e.RowIndex]["colURL"].ToString();
             } else if ( e.ColumnIndex == 0 ) {
                 // CheckList
-                _dv[e.RowIndex][0] = !(bool)_dv[e.RowIndex][0];
+                // The row is held first: unchecking drops it from the filtered view at once.
+                DataRowView checkedRow = _dv[e.RowIndex];
+                checkedRow[0] = !(bool)checkedRow[0];
                 // The grid and its check column are read-only, so the check is flipped in the data
                 // above instead. This loop copies the new value to the table row with the same
                 // number.
                 for ( int i = 0 ; i < _backup_dt.Rows.Count ; i++ ) {
-                    if ( _dv[e.RowIndex][1] == _backup_dt.Rows[i][1] ) {
-                        _backup_dt.Rows[i][0] = _dv[e.RowIndex][0];
+                    if ( checkedRow[1] == _backup_dt.Rows[i][1] ) {
+                        _backup_dt.Rows[i][0] = checkedRow[0];
                         break;
                     }
                 }
@@ -246,13 +248,13 @@ namespace SaigaiInfo
             dataGridView1.Update();
         }
 
-        private void showErrorMessage( string msg, string title = "エラー" )
+        internal static void showErrorMessage( string msg, string title = "エラー" )
         {
             MessageBox.Show( msg, title, MessageBoxButtons.OK, MessageBoxIcon.Error );
             return;
         }
 
-        private void showInfoMessage( string msg, string title = "情報" )
+        internal static void showInfoMessage( string msg, string title = "情報" )
         {
             MessageBox.Show( msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information );
             return;
