@@ -184,7 +184,14 @@ namespace SaigaiInfo
                         { "count", 10 },
                         { "screen_name", twitter_name }
                     };
-                    var statuses = tokens.Statuses.UserTimeline( param );
+                    // A failed request (network failure, a deleted or private account) skips this
+                    // row and leaves its columns as they were.
+                    IEnumerable<Status> statuses;
+                    try {
+                        statuses = tokens.Statuses.UserTimeline( param );
+                    } catch ( Exception ) {
+                        continue;
+                    }
 
                     // Stays at now when no posts come back, so the age then reads 0日0時間0分前.
                     DateTime last_updated_dt = DateTime.Now;

@@ -63,7 +63,8 @@ namespace SaigaiInfo.Tests
         }
 
         // Runs the checklist in a fresh working directory holding the given saved checklist, with
-        // the given posts as the timeline, and returns the checklist saved on closing.
+        // the given posts as the timeline (null: the service can't be reached), and returns the
+        // checklist saved on closing.
         static string[] RunCheckList( string checkList, string posts, Action<frmCheckList> act )
         {
             string dir = Path.Combine( Path.GetTempPath(), Path.GetRandomFileName() );
@@ -72,7 +73,9 @@ namespace SaigaiInfo.Tests
             try {
                 Environment.CurrentDirectory = dir;
                 File.WriteAllText( "SaigaiInfo.Resources.CheckList.csv", checkList );
-                File.WriteAllText( "timeline.csv", "screen_name,created_at,text\n" + posts );
+                if ( posts != null ) {
+                    File.WriteAllText( "timeline.csv", "screen_name,created_at,text\n" + posts );
+                }
                 Environment.SetEnvironmentVariable( "TWITTER_TIMELINE_CSV", Path.Combine( dir, "timeline.csv" ) );
                 using ( var dlg = new frmCheckList() ) {
                     dlg.Show();
@@ -109,6 +112,17 @@ namespace SaigaiInfo.Tests
             } );
 
             Assert.Equal( new[] { "\"1\",\"1\"", "\"3\",\"1\"" }, saved );
+        }
+
+        [Fact]
+        public void CheckListSkipsTheAccountsItCannotReach()
+        {
+            string[] saved = RunCheckList( "\"1\",\"1\"\n", null, dlg => {
+                Assert.Equal( new[] { "1" }, Column( dlg, "colNo" ) );
+                Assert.Equal( new[] { "" }, Column( dlg, "colUP" ) );
+            } );
+
+            Assert.Equal( new[] { "\"1\",\"1\"" }, saved );
         }
 
         [Fact]

@@ -2,11 +2,13 @@
 // It holds only what SaigaiInfo calls. Instead of asking the service, UserTimeline reads posts from
 // the UTF-8 CSV file named by the environment variable TWITTER_TIMELINE_CSV: a header line, then
 // screen_name,created_at,text a line, created_at in ISO 8601 with its offset. The keys are not
-// checked. No variable or no file gives no posts.
+// checked. No variable gives no posts; a named file that is missing stands for the service out of
+// reach, and the call throws a WebException as a network failure does.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Text;
 
 namespace CoreTweet
@@ -28,8 +30,11 @@ namespace CoreTweet
         public List<Status> UserTimeline( IDictionary<string, object> parameters )
         {
             string fileName = Environment.GetEnvironmentVariable( "TWITTER_TIMELINE_CSV" );
-            if ( string.IsNullOrEmpty( fileName ) || !File.Exists( fileName ) ) {
+            if ( string.IsNullOrEmpty( fileName ) ) {
                 return new List<Status>();
+            }
+            if ( !File.Exists( fileName ) ) {
+                throw new WebException( "The service could not be reached.", WebExceptionStatus.ConnectFailure );
             }
             string screenName = parameters["screen_name"].ToString();
             int count = Convert.ToInt32( parameters["count"] );
