@@ -54,6 +54,7 @@ namespace SaigaiInfo
             // Set before ShowDialog so the value is in place when the dialog opens.
             dlg.prefName = _dt.Rows[e.RowIndex][0].ToString();
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void btnSearch_Click( object sender, EventArgs e )
@@ -62,6 +63,7 @@ namespace SaigaiInfo
             // Owner keeps the dialog above this form and lets the dialog reach this form.
             dlg.Owner = this;
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void btnCheckList_Click( object sender, EventArgs e )
@@ -69,6 +71,7 @@ namespace SaigaiInfo
             frmCheckList dlg = new frmCheckList();
             dlg.Owner = this;
             dlg.ShowDialog();
+            dlg.Dispose();
         }
     }
 }
