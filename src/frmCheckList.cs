@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.IO.Ports;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
@@ -52,7 +51,7 @@ namespace SaigaiInfo
             using ( var stream = asm.GetManifestResourceStream( BASENAME ) ) 
             using ( var streamreader = new System.IO.StreamReader( stream ) ) {
                 // 先頭行を読み飛ばす
-                string[] header = streamreader.ReadLine().Split(',');
+                streamreader.ReadLine();
                 while ( !streamreader.EndOfStream ) {
                     // 1行読み込み、カンマで行データを分割する
                     var buf = streamreader.ReadLine().Split(',');
