@@ -105,10 +105,10 @@ namespace SaigaiInfo
             if ( e.RowIndex < 0 ) {
                 return;
             }
-            // Index 4 is colTwitter both in the grid and in the table, since both list their first
-            // five columns in the same order. The leading "@" is dropped to form the account page
-            // address.
-            if ( e.ColumnIndex == 4 &&
+            // colTwitter has the same index in the grid and in the table, since both list their
+            // first five columns in the same order. The leading "@" is dropped to form the account
+            // page address.
+            if ( e.ColumnIndex == colTwitter.Index &&
                  _dv[e.RowIndex][e.ColumnIndex].ToString().StartsWith("@") ) {
                 // Twitter
                 url = CONST_TWITTER_URL + _dv[e.RowIndex][e.ColumnIndex].ToString().Remove( 0, 1 );
@@ -116,7 +116,7 @@ namespace SaigaiInfo
                         _dv[e.RowIndex]["colURL"].ToString().StartsWith( "http" ) ) {
                 // URL
                 url = _dv[e.RowIndex]["colURL"].ToString();
-            } else if ( e.ColumnIndex == 0 ) {
+            } else if ( e.ColumnIndex == colCheck.Index ) {
                 // CheckList
                 // The row is held first: unchecking drops it from the filtered view at once.
                 DataRowView checkedRow = _dv[e.RowIndex];
